@@ -1,0 +1,6 @@
+using UnityEngine;
+
+/// <summary>
+/// Bubble action.
+/// </summary>
+public delegate void BubbleAction(BubbleAd bubble);

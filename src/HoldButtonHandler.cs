@@ -1,0 +1,6 @@
+using UnityEngine;
+
+/// <summary>
+/// Hold button handler.
+/// </summary>
+public delegate void HoldButtonHandler();

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public enum MessageIcon
+{
+    /// <summary>
+    /// Warning is 0, so a default-initialised icon shows Warning, not None.
+    /// </summary>
+    Warning = 0,
+    None = 1,
+}
