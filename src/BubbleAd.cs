@@ -4,3 +4,7 @@ using UnityEngine;
 /// Bubble action.
 /// </summary>
 public delegate void BubbleAction(BubbleAd bubble);
+
+public class BubbleAd
+{
+}

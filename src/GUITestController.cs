@@ -97,6 +97,7 @@ public class GUITestController : MonoBehaviour
             MenuButton("SHOW\nCTRL", "HIDE\nCTRL", Menus.Control);
             MenuButton("SHOW\nCAM CTRL", "HIDE\nCAM CTRL", Menus.Camera);
             MenuButton("SHOW\nSCORE CTRL", "HIDE\nSCORE CTRL", Menus.Scores);
+            MenuButton("MODE\nLIST(ON)", "MODE\nLIST(OFF)", Menus.Modes);
             MenuButton("LEVEL\nLIST(ON)", "LEVEL\nLIST(OFF)", Menus.Levels);
 
 

@@ -1,1 +1,5 @@
 using UnityEngine;
+
+public class ObserverMultiTouch
+{
+}

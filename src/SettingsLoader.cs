@@ -1,10 +1,7 @@
 using UnityEngine;
 using System.Collections;
-using SyreRen.Json;
 using System.Collections.Generic;
 using System;
-using P31;
-using P31.RestKit;
 
 /// <summary>
 /// Downloads car and trailer tuning text and applies it to the current car. The static fields keep

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public enum MessageIcon
+public enum MessageStyle
 {
     /// <summary>
     /// Warning is 0, so a default-initialised icon shows Warning, not None.

@@ -1,0 +1,30 @@
+using System.IO;
+using UnityEngine;
+
+/// <summary>
+/// Car tuning as text: the public fields of CarDynamics as JSON, saved under
+/// Application.dataPath/CarSettings/.
+/// </summary>
+public class CarSettingsProcessor
+{
+    static string GetPath(string name)
+    {
+        return Application.dataPath + "/CarSettings/" + name + ".txt";
+    }
+
+    public void LoadSetting(string text, CarDynamics car)
+    {
+        JsonUtility.FromJsonOverwrite(text, car);
+    }
+
+    public void LoadSetting(CarDynamics car, string name)
+    {
+        LoadSetting(File.ReadAllText(GetPath(name)), car);
+    }
+
+    public void SaveSetting(CarDynamics car, string name)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(GetPath(name)));
+        File.WriteAllText(GetPath(name), JsonUtility.ToJson(car));
+    }
+}

@@ -1,0 +1,6 @@
+public class StatisticsManager
+{
+    public class Statistics
+    {
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// The engine stand-in keeps one world, so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Starts each test with the start's scenes registered, nothing loaded, and saved preferences and
+/// car settings in a fresh folder.
+/// </summary>
+public abstract class SceneTest : IDisposable
+{
+    protected readonly string folder = Directory.CreateTempSubdirectory().FullName;
+
+    protected SceneTest()
+    {
+        Host.Reset();
+        Program.RegisterScenes();
+        Application.persistentDataPath = folder;
+        Application.dataPath = folder;
+    }
+
+    protected static void Load(string scene)
+    {
+        Application.LoadLevel(scene);
+        Program.RunUntilIdle();
+    }
+
+    protected static bool OnScreen(string line)
+    {
+        return Host.screenLines.Contains(line);
+    }
+
+    protected static T Find<T>() where T : Component
+    {
+        return UnityEngine.Object.FindObjectOfType<T>();
+    }
+
+    public void Dispose()
+    {
+        Host.Reset();
+        Directory.Delete(folder, true);
+    }
+}
