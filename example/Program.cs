@@ -1,6 +1,7 @@
 // The start: does the engine's part for the game's scripts. It builds the scenes "menu" and
 // "game", loads "menu", then takes each argument as one tap and prints what a player would see.
 using System;
+using System.Globalization;
 using System.Linq;
 using Settings;
 using UnityEngine;
@@ -89,7 +90,7 @@ public static class Program
             MonoBehaviour target = GameObject.Find(tap.Substring(5)).GetComponent<MonoBehaviour>();
             target.GetType().GetMethod("Play").Invoke(target, null);
         }
-        else if (tap.Contains('=') && float.TryParse(tap.Split('=')[1], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float value))
+        else if (tap.Contains('=') && float.TryParse(tap.Split('=')[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float value))
         {
             GUILayout.SetSlider(tap.Split('=')[0], value);
         }

@@ -1,41 +1,9 @@
-using System;
 using System.IO;
-using System.Net;
-using System.Net.Http;
-using System.Net.Sockets;
-using Microsoft.AspNetCore.Builder;
 using Settings;
 using UnityEngine;
 using Xunit;
 
-/// <summary>The settings server stand-in on 127.0.0.1, and every request of the game sent through it as a proxy.</summary>
-public class SettingsServer : IDisposable
-{
-    public readonly string folder = Directory.CreateTempSubdirectory().FullName;
-    readonly WebApplication server;
-    readonly IWebProxy oldProxy = HttpClient.DefaultProxy;
-
-    public SettingsServer()
-    {
-        File.WriteAllText(Path.Combine(folder, "Jeep.txt"), "{\"brakeFrictionTorque\":9000,\"maxSteerAngle\":28}");
-        File.WriteAllText(Path.Combine(folder, "Jeep_trailer.txt"), "{\"brakeFrictionTorque\":3000}");
-        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        server = CarSettingsServer.Start(folder, port);
-        HttpClient.DefaultProxy = new WebProxy("http://127.0.0.1:" + port);
-    }
-
-    public void Dispose()
-    {
-        HttpClient.DefaultProxy = oldProxy;
-        server.StopAsync().Wait();
-        Directory.Delete(folder, true);
-    }
-}
-
-public class CarSettingsTests : SceneTest, IClassFixture<SettingsServer>
+public class CarSettingsTests : SceneTest
 {
     CarDynamics trailer;
 

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
-using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
 using UnityEngine;
 using Xunit;
 
@@ -9,11 +11,22 @@ using Xunit;
 
 /// <summary>
 /// Starts each test with the start's scenes registered, nothing loaded, and saved preferences and
-/// car settings in a fresh folder.
+/// car settings in a fresh folder. The game's downloads go through the settings server stand-in on
+/// 127.0.0.1, which serves the folder settings/.
 /// </summary>
 public abstract class SceneTest : IDisposable
 {
     protected readonly string folder = Directory.CreateTempSubdirectory().FullName;
+
+    static SceneTest()
+    {
+        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        CarSettingsServer.Start(Path.Combine(AppContext.BaseDirectory, "settings"), port);
+        HttpClient.DefaultProxy = new WebProxy("http://127.0.0.1:" + port);
+    }
 
     protected SceneTest()
     {
