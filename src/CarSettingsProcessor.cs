@@ -24,7 +24,8 @@ public class CarSettingsProcessor
 
     public void SaveSetting(CarDynamics car, string name)
     {
-        Directory.CreateDirectory(Path.GetDirectoryName(GetPath(name)));
-        File.WriteAllText(GetPath(name), JsonUtility.ToJson(car));
+        string path = GetPath(name);
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        File.WriteAllText(path, JsonUtility.ToJson(car));
     }
 }

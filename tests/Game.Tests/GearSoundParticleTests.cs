@@ -1,9 +1,9 @@
 using UnityEngine;
 using Xunit;
 
-public class TouchGearTests : SceneTest
+public class GearSoundParticleTests : SceneTest
 {
-    public TouchGearTests()
+    public GearSoundParticleTests()
     {
         Load("game");
     }
