@@ -52,7 +52,7 @@ public static class Program
             rightMirror = Child(rig, "RightMirror").gameObject.AddComponent<Camera>(),
         };
         new GameObject("Particles").AddComponent<ParticleSystemWrapper>();
-        new GameObject("Button").AddComponent<ObjectSound>();
+        new GameObject("Button").AddComponent<ObjectSound>().sound = Sound.Button;
     }
 
     static Transform Child(GameObject parent, string name)

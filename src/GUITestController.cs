@@ -74,6 +74,7 @@ public class GUITestController : MonoBehaviour
         // Booleans are stored as ints through Util.
         flattenCones = Util.IntToBool(PlayerPrefs.GetInt("Flatten Cones", Util.BoolToInt(this.flattenCones)));
         penalizeConeHits = Util.IntToBool(PlayerPrefs.GetInt("Penalize Cone Hits", Util.BoolToInt(this.penalizeConeHits)));
+        showTimer = Util.IntToBool(PlayerPrefs.GetInt("Show Timer", Util.BoolToInt(this.showTimer)));
     }
 
     /// <summary>
@@ -232,13 +233,14 @@ public class GUITestController : MonoBehaviour
 
     /// <summary>
     /// The thumb size is a tenth of max, e.g. 2000 for the 1..20000 brake slider, and 0 when max is
-    /// 0. Any caller of this public method also saves to PlayerPrefs on each call.
+    /// 0; the scrollbar runs that much past max so the thumb can reach max. Any caller of this
+    /// public method also saves to PlayerPrefs on each call.
     /// </summary>
     public static float PlaceSlider(String name, float min, float max, float value)
     {
         GUILayout.BeginHorizontal();
         GUILayout.Label(name, GUILayout.Width(100));
-        value = GUILayout.HorizontalScrollbar(value, max/10, min, max, GUILayout.Width(150), GUILayout.Height(Screen.height / 12f));
+        value = GUILayout.HorizontalScrollbar(value, max/10, min, max + max/10, GUILayout.Width(150), GUILayout.Height(Screen.height / 12f));
         GUILayout.Label(value.ToString("F2"));
         PlayerPrefs.SetFloat(name, value);
         GUILayout.EndHorizontal();

@@ -360,7 +360,8 @@ public interface IPlatformPluginManager
 	/// <summary>
 	/// Determines whether this instance is initialized.
 	/// </summary>
-	void IsInitialized();
+	/// <returns><c>true</c> if this instance is initialized; otherwise, <c>false</c>.</returns>
+	bool IsInitialized();
 
 	/// <summary>
 	/// Shows the ad if possible.

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The sound field is not read here; Play always asks AudioManager for Sound.Button.
+/// Play asks AudioManager for the sound set in the sound field.
 /// </summary>
 public class ObjectSound : MonoBehaviour
 {
@@ -9,6 +9,6 @@ public class ObjectSound : MonoBehaviour
 
     public virtual void Play()
     {
-        AudioManager.Instance.Play(global::Sound.Button);
+        AudioManager.Instance.Play(sound);
     }
 }

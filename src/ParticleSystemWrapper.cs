@@ -38,6 +38,7 @@ public class ParticleSystemWrapper : MonoBehaviour,IAnimation
             if (elapsed > particleSystem.duration && particleSystem.loop)
             {
                 startTime = Time.realtimeSinceStartup;
+                elapsed = 0.0f;
             }
             yield return null;
         }

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's immediate-mode GUI: nothing is drawn; each control a GUI pass
 // draws becomes one line of Host.screenLines, and the host's taps and slider values are handed to
 // the controls of the next pass.
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 
@@ -90,13 +91,15 @@ namespace UnityEngine
             lastLabel = Text(text);
         }
 
+        /// <summary>As on the engine's scrollbar, a drag reaches from leftValue to rightValue less the thumb's size.</summary>
         public static float HorizontalScrollbar(float value, float size, float leftValue, float rightValue, params GUILayoutOption[] options)
         {
+            float end = rightValue - size;
             if (lastLabel != null && pendingSliders.Remove(lastLabel, out float set))
             {
-                value = set;
+                value = Math.Min(Math.Max(set, leftValue), end);
             }
-            Draw(string.Format(CultureInfo.InvariantCulture, "<{0} .. {1}>", leftValue, rightValue));
+            Draw(string.Format(CultureInfo.InvariantCulture, "<{0} .. {1}>", leftValue, end));
             return value;
         }
 

@@ -60,6 +60,17 @@ public class GearSoundParticleTests : SceneTest
     }
 
     [Fact]
+    public void ObjectSoundPlaysItsOwnSound()
+    {
+        ObjectSound objectSound = GameObject.Find("Button").GetComponent<ObjectSound>();
+        objectSound.sound = Sound.Fail;
+
+        objectSound.Play();
+
+        Assert.Contains("Sound played: Fail", Host.log);
+    }
+
+    [Fact]
     public void ParticleWrapperPlaysItsParticleSystem()
     {
         GameObject particles = GameObject.Find("Particles");

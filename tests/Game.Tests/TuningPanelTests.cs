@@ -12,6 +12,7 @@ public class TuningPanelTests : SceneTest
         PlayerPrefs.SetFloat("KIDS TIME MULTIPLIER", 1.25f);
         PlayerPrefs.SetFloat("MAX REWARDED ANGLE", 77);
         PlayerPrefs.SetFloat(" Free yaw", 42);
+        PlayerPrefs.SetInt("Show Timer", 1);
 
         Load("menu");
         Program.Tap("GAME");
@@ -19,6 +20,7 @@ public class TuningPanelTests : SceneTest
 
         Assert.True(OnScreen("1234.00"));
         Assert.True(OnScreen("[x] Flatten Cones"));
+        Assert.True(OnScreen("[x] Show Timer"));
         Assert.Equal(1.25f, LevelSettingsModifierManager.Instance.kidsTimeMultiplier);
         Assert.Equal(77, LevelScore.maxApproachAngle);
         Assert.Equal(42, CameraFreeMove.angleChangeSpeed);
@@ -37,6 +39,19 @@ public class TuningPanelTests : SceneTest
         Assert.True(OnScreen("1500.00"));
         Assert.Equal(1500, PlayerPrefs.GetFloat("BREAK FRICTION TORQUE", 0));
         Assert.Equal(1, PlayerPrefs.GetInt("Flatten Cones", 0));
+    }
+
+    [Fact]
+    public void SliderReachesItsStatedMaximum()
+    {
+        Load("menu");
+        Program.Tap("GAME");
+        Program.Tap("SHOW CTRL");
+
+        Program.Tap("BREAK FRICTION TORQUE=20000");
+
+        Assert.True(OnScreen("<1 .. 20000>"));
+        Assert.Equal(20000, PlayerPrefs.GetFloat("BREAK FRICTION TORQUE", 0));
     }
 
     [Fact]
