@@ -68,9 +68,9 @@ public class TouchScreenCarController : CarController
     #endregion
 
     #region Helpers
-    void HandlePlayerInputInstanceActionInputRegistered (global::PlayerInput.InputActions obj, object[] param)
+    void HandlePlayerInputInstanceActionInputRegistered (PlayerInput.InputActions action, object[] param)
     {
-        switch (obj)
+        switch (action)
         {
             case PlayerInput.InputActions.GearUp:
 			    targetGear++;
