@@ -13,7 +13,7 @@ public class SettingsLoader : MonoBehaviour
     static string settingsDataTrailer;
 
     static readonly string LOCALPATH = "/Assets/CarSettings/";
-    static readonly string levelURL = "http://www.carsettings.example/AdManager/CarSettings/";
+    static readonly string carSettingsURL = "http://www.carsettings.example/AdManager/CarSettings/";
 
     static SettingsLoader instance;
     #region MonoBehaviour
@@ -112,14 +112,14 @@ public class SettingsLoader : MonoBehaviour
         /// </summary>
         static IEnumerator LoadCarSettingsWWW(string carName, Action<string> downloadCallback)
         {
-            Debug.Log("START REQUEST:" + levelURL + carName + ".txt");
-            WWW dataRequest = new WWW(levelURL + carName + ".txt");
+            Debug.Log("START REQUEST:" + carSettingsURL + carName + ".txt");
+            WWW dataRequest = new WWW(carSettingsURL + carName + ".txt");
             yield return dataRequest;
             WWW trailerDataRequest = null;
             if (Trailer.Instance != null)
             {
                 string trailerName = instance.GetTrailerFileName(carName);
-                trailerDataRequest = new WWW(levelURL + trailerName + ".txt");
+                trailerDataRequest = new WWW(carSettingsURL + trailerName + ".txt");
                 yield return trailerDataRequest;
             }
 
