@@ -18,7 +18,7 @@ public class LevelDataManager : MonoBehaviour
         foreach (String line in Resources.Load<TextAsset>("Levels").text.Split('\n', StringSplitOptions.RemoveEmptyEntries))
         {
             String[] parts = line.Trim().Split('=');
-            levelLists[(GameMode)Enum.Parse(typeof(GameMode), parts[0])] = parts[1].Split(',');
+            levelLists[Enum.Parse<GameMode>(parts[0])] = parts[1].Split(',');
         }
     }
 
