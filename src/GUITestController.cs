@@ -256,7 +256,7 @@ public class GUITestController : MonoBehaviour
         {
             // Stored before the scene load so the new "game" scene can read it. LevelName raises
             // no event.
-            Settings.GameSettings.Instance.levelSettings.LevelName = levelName;
+            GameSettings.Instance.levelSettings.LevelName = levelName;
 
             MenuManager.Instance.EnableMenu("Loading");
             Application.LoadLevel("game");
@@ -274,7 +274,7 @@ public class GUITestController : MonoBehaviour
             this.gameMode = mode;
             // The local copy drives GetLevelList, and the shared setting raises GameModeChanged.
             // The panel then moves straight to the level list.
-            Settings.GameSettings.Instance.levelSettings.GameMode = mode;
+            GameSettings.Instance.levelSettings.GameMode = mode;
 
             this.currentMenu = Menus.Levels;
         }
