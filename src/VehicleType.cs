@@ -6,7 +6,7 @@ public enum VehicleType
     Van = 4,
     Tow = 5,
     /// <summary>
-    /// Values start at 8, so zero is no valid vehicle and a default field matches no model.
+    /// The models start at 8. Zero is no valid vehicle, so a default field matches none.
     /// </summary>
     CadillacPresidential = 8,
     FordExcursion = 9,
